@@ -1,0 +1,21 @@
+public interface UILanguageChangedListener {
+
+	void HandleLanguageChanged();
+
+}
+
+public static class UI {
+
+	static event Delegate0 languageChanged;
+
+	public static void AddLanguageChangedListener(UILanguageChangedListener listener) {
+		languageChanged += listener.HandleLanguageChanged;
+	}
+
+	public static void NotifyLanguageChanged() {
+		if (languageChanged != null) {
+			languageChanged();
+		}
+	}
+
+}
