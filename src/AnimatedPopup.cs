@@ -1,14 +1,13 @@
+using System;
 using UnityEngine;
 using UnityEngine.UI;
-
-public delegate void Delegate0();
 
 public class AnimatedPopup : MonoBehaviour {
 
 	public Button[] buttons;
 	
 	[HideInInspector] public Animator animator;
-	protected Delegate0 outAnimationHandler;
+	protected Action outAnimationHandler;
 	
 	public void Init() {
 		animator = GetComponent<Animator>();
@@ -26,7 +25,7 @@ public class AnimatedPopup : MonoBehaviour {
 		SetButtonsInteractable(false);
 	}
 	
-	protected void PlayOutAnimation(string animationName, Delegate0 animationEndHandler) {
+	protected void PlayOutAnimation(string animationName, Action animationEndHandler) {
 		// Replaces any handler set by an earlier call.
 		outAnimationHandler = animationEndHandler;
 		PlayAnimation(animationName);

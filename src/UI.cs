@@ -1,3 +1,5 @@
+using System;
+
 public interface UILanguageChangedListener {
 
 	void HandleLanguageChanged();
@@ -6,7 +8,7 @@ public interface UILanguageChangedListener {
 
 public static class UI {
 
-	static event Delegate0 languageChanged;
+	static event Action languageChanged;
 
 	public static void AddLanguageChangedListener(UILanguageChangedListener listener) {
 		languageChanged += listener.HandleLanguageChanged;
